@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace BrisaDex
+{
+    /// <summary>
+    /// Dispatch-only event interface (InterfaceType 2 is IDispatch); the control raises events by
+    /// DispId, so the Guid must match the control's source interface.
+    /// </summary>
+    [TypeLibType((short)4096), Guid("837E2BC6-1F63-4FD2-B5E4-ADDE305CBC8F"), InterfaceType((short)2)]
+    [ComImport]
+    public interface _DRalretraOcxEvents
+    {
+        /// <summary>
+        /// DispId 1 routes the control's first event here; changing it stops delivery of
+        /// MessageCallback.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void MessageCallback(int type, [MarshalAs(UnmanagedType.BStr)] string str);
+    }
+
+    /// <summary>
+    /// Hidden from COM; handler signature must mirror MessageCallback exactly.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _DRalretraOcxEvents_MessageCallbackEventHandler(int type, [MarshalAs(UnmanagedType.BStr)] string str);
+}
