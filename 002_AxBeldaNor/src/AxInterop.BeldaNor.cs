@@ -1,5 +1,20 @@
 namespace AxBeldaNor {
     /// <summary>
+    /// Carries one notification's numeric type and text as public fields.
+    /// </summary>
+    public class _DRalretraTwoOCXEvents_MessageCallbackEvent {
+        
+        public int type;
+        
+        public string str;
+        
+        public _DRalretraTwoOCXEvents_MessageCallbackEvent(int type, string str) {
+            this.type = type;
+            this.str = str;
+        }
+    }
+    
+    /// <summary>
     /// No class interface is generated, so COM sees only the event interface.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -17,4 +32,6 @@ namespace AxBeldaNor {
             parent.RaiseOnMessageCallback(parent, e);
         }
     }
+    
+    public delegate void _DRalretraTwoOCXEvents_MessageCallbackEventHandler(object sender, _DRalretraTwoOCXEvents_MessageCallbackEvent e);
 }

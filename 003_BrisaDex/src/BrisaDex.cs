@@ -166,7 +166,7 @@ namespace BrisaDex
         
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

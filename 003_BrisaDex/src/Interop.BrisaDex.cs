@@ -25,4 +25,24 @@ namespace BrisaDex
     /// </summary>
     [ComVisible(false)]
     public delegate void _DRalretraOcxEvents_MessageCallbackEventHandler(int type, [MarshalAs(UnmanagedType.BStr)] string str);
+
+    /// <summary>
+    /// The managed event face of _DRalretraOcxEvents. ComEventInterface names the provider that the
+    /// runtime creates with the control when a handler is first added.
+    /// </summary>
+    [ComEventInterface(typeof(_DRalretraOcxEvents), typeof(_DRalretraOcxEvents_EventProvider))]
+    [TypeLibType((short)16), ComVisible(false)]
+    public interface _DRalretraOcxEvents_Event
+    {
+        event _DRalretraOcxEvents_MessageCallbackEventHandler MessageCallback;
+    }
+
+    /// <summary>
+    /// The coclass interface: the control's methods and its events, under the Guid of _DRalretraOcx.
+    /// </summary>
+    [Guid("DD748078-C7E7-4704-A1A5-441B6513BE0A"), CoClass(typeof(RalretraOcxClass))]
+    [ComImport]
+    public interface RalretraOcx : _DRalretraOcx, _DRalretraOcxEvents_Event
+    {
+    }
 }

@@ -650,5 +650,64 @@ namespace BrisaDex
         [DispId(139)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int CheckCamDev();
+
+        public virtual extern event _DRalretraOcxEvents_MessageCallbackEventHandler MessageCallback;
+
+        [DispId(140)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int SetAutoCutExpand(int value);
+
+        [DispId(141)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int GetRGBDataCusCrop();
+
+        [DispId(142)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int GetCusCropPlace(int type);
+
+        [DispId(143)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int AddFingerBase64([MarshalAs(UnmanagedType.BStr)] string str, int len);
+
+        [DispId(144)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int ClearAllFingerBase64();
+
+        [DispId(145)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int VerifyFingerAllBase64();
+
+        [DispId(146)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern string ReadMagCard();
+
+        [DispId(147)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int SetReaderBeep();
+
+        [DispId(148)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int ReadMagCardThread();
+
+        [DispId(149)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int AddTIFImageFile([MarshalAs(UnmanagedType.BStr)] string imgpath);
+
+        [DispId(150)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int Convert2TIF([MarshalAs(UnmanagedType.BStr)] string strNew);
+
+        [DispId(151)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int ClearTIF();
+
+        [DispId(152)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int SetFaceCheckImg([MarshalAs(UnmanagedType.BStr)] string path);
+
+        [DispId(153)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int SetWaterMarkAlph([MarshalAs(UnmanagedType.BStr)] string text, int fontSize, int fontStyleIndex, int r, int g, int b, int xoff, int yoff, int alph);
     }
 }

@@ -811,5 +811,86 @@ namespace BrisaDex {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.I4)]
         int CheckCamDev();
+        
+        [DispId(140)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SetAutoCutExpand([MarshalAs(UnmanagedType.I4)] int value);
+        
+        [DispId(141)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int GetRGBDataCusCrop();
+        
+        [DispId(142)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int GetCusCropPlace([MarshalAs(UnmanagedType.I4)] int type);
+        
+        [DispId(143)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int AddFingerBase64(
+            [MarshalAs(UnmanagedType.BStr)] string str, 
+            [MarshalAs(UnmanagedType.I4)] int len);
+        
+        [DispId(144)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int ClearAllFingerBase64();
+        
+        [DispId(145)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int VerifyFingerAllBase64();
+        
+        [DispId(146)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ReadMagCard();
+        
+        [DispId(147)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SetReaderBeep();
+        
+        [DispId(148)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int ReadMagCardThread();
+        
+        [DispId(149)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int AddTIFImageFile([MarshalAs(UnmanagedType.BStr)] string imgpath);
+        
+        [DispId(150)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int Convert2TIF([MarshalAs(UnmanagedType.BStr)] string strNew);
+        
+        [DispId(151)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int ClearTIF();
+        
+        [DispId(152)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SetFaceCheckImg([MarshalAs(UnmanagedType.BStr)] string path);
+        
+        [DispId(153)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SetWaterMarkAlph(
+            [MarshalAs(UnmanagedType.BStr)] string text, 
+            [MarshalAs(UnmanagedType.I4)] int fontSize, 
+            [MarshalAs(UnmanagedType.I4)] int fontStyleIndex, 
+            [MarshalAs(UnmanagedType.I4)] int r, 
+            [MarshalAs(UnmanagedType.I4)] int g, 
+            [MarshalAs(UnmanagedType.I4)] int b, 
+            [MarshalAs(UnmanagedType.I4)] int xoff, 
+            [MarshalAs(UnmanagedType.I4)] int yoff, 
+            [MarshalAs(UnmanagedType.I4)] int alph);
     }
 }

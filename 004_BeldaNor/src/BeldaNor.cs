@@ -471,4 +471,27 @@ namespace BeldaNor
     public delegate void _DRalretraTwoOCXEvents_MessageCallbackEventHandler(
         int type,
         [MarshalAs(UnmanagedType.BStr)] string str);
+
+    /// <summary>
+    /// The managed event face of _DRalretraTwoOCXEvents. ComEventInterface names the provider that
+    /// the runtime creates with the control when a handler is first added.
+    /// </summary>
+    [ComEventInterface(typeof(_DRalretraTwoOCXEvents), typeof(_DRalretraTwoOCXEvents_EventProvider))]
+    [TypeLibType((short)TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DRalretraTwoOCXEvents_Event
+    {
+        event _DRalretraTwoOCXEvents_MessageCallbackEventHandler MessageCallback;
+    }
+
+    /// <summary>
+    /// The coclass interface: the control's methods and its events, under the Guid of
+    /// _DRalretraTwoOCX.
+    /// </summary>
+    [ComImport()]
+    [Guid("E4063F50-3745-4A5A-A4EF-C6679286BD43")]
+    [CoClass(typeof(RalretraTwoOCXClass))]
+    public interface RalretraTwoOCX : _DRalretraTwoOCX, _DRalretraTwoOCXEvents_Event
+    {
+    }
 }
