@@ -29,12 +29,12 @@ static class Program {
         // 2. The wrappers, with their sinks advised on the stand-in as AxHost's CreateSink does on Windows.
         var axBrisa = new AxBrisaDex.AxRalretraOcx();
         axBrisa.MessageCallback += (sender, e) => Console.WriteLine("AxRalretraOcx event from " + sender.GetType().Name + ": " + e.type + " " + e.str);
-        Advise(brisa = new ControlStandIn(typeof(BrisaDex._DRalretraOcxEvents)), typeof(BrisaDex._DRalretraOcxEvents), new AxBrisaDex.AxRalretraOcxEventMulticaster(axBrisa));
+        Advise(brisa, typeof(BrisaDex._DRalretraOcxEvents), new AxBrisaDex.AxRalretraOcxEventMulticaster(axBrisa));
         brisa.SendMessage(3, "card read");
 
         var axBelda = new AxBeldaNor.AxRalretraTwoOCX();
         axBelda.MessageCallback += (sender, e) => Console.WriteLine("AxRalretraTwoOCX event from " + sender.GetType().Name + ": " + e.type + " " + e.str);
-        Advise(belda = new ControlStandIn(typeof(BeldaNor._DRalretraTwoOCXEvents)), typeof(BeldaNor._DRalretraTwoOCXEvents), new AxBeldaNor.AxRalretraTwoOCXEventMulticaster(axBelda));
+        Advise(belda, typeof(BeldaNor._DRalretraTwoOCXEvents), new AxBeldaNor.AxRalretraTwoOCXEventMulticaster(axBelda));
         belda.SendMessage(3, "card read");
 
         // 3. No ActiveX control is created here, so the wrappers refuse every call.
