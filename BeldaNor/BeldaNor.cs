@@ -8,7 +8,7 @@ namespace BeldaNor
     /// _RalretraTwoOCX Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)TypeLibTypeFlags.FDispatchable)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("E4063F50-3745-4A5A-A4EF-C6679286BD43")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DRalretraTwoOCX
@@ -450,7 +450,7 @@ namespace BeldaNor
     /// </summary>
     [ComImport()]
     [Guid("D91D0235-6DFE-4C4F-9B4B-32A10EEFBB1E")]
-    [TypeLibType((short)TypeLibTypeFlags.FDispatchable)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DRalretraTwoOCXEvents
     {
@@ -477,7 +477,7 @@ namespace BeldaNor
     /// the runtime creates with the control when a handler is first added.
     /// </summary>
     [ComEventInterface(typeof(_DRalretraTwoOCXEvents), typeof(_DRalretraTwoOCXEvents_EventProvider))]
-    [TypeLibType((short)TypeLibTypeFlags.FHidden)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DRalretraTwoOCXEvents_Event
     {

@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 namespace BrisaDex
 {
     /// <summary>
-    /// Dispatch-only event interface (InterfaceType 2 is IDispatch); the control raises events by
-    /// DispId, so the Guid must match the control's source interface.
+    /// Dispatch-only event interface; the control raises events by DispId, so the Guid must match
+    /// the control's source interface.
     /// </summary>
-    [TypeLibType((short)4096), Guid("837E2BC6-1F63-4FD2-B5E4-ADDE305CBC8F"), InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("837E2BC6-1F63-4FD2-B5E4-ADDE305CBC8F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface _DRalretraOcxEvents
     {
@@ -31,7 +31,7 @@ namespace BrisaDex
     /// runtime creates with the control when a handler is first added.
     /// </summary>
     [ComEventInterface(typeof(_DRalretraOcxEvents), typeof(_DRalretraOcxEvents_EventProvider))]
-    [TypeLibType((short)16), ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _DRalretraOcxEvents_Event
     {
         event _DRalretraOcxEvents_MessageCallbackEventHandler MessageCallback;
