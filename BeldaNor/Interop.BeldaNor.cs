@@ -8,10 +8,10 @@ namespace BeldaNor {
         public _DRalretraTwoOCXEvents_MessageCallbackEventHandler m_MessageCallbackDelegate;
         public int m_dwCookie;
         
-        public void MessageCallback(int a, string b) {
+        public void MessageCallback(int type, string str) {
             // A sink with no handler ignores the event.
             if ((this.m_MessageCallbackDelegate != null)) {
-                this.m_MessageCallbackDelegate(a, b);
+                this.m_MessageCallbackDelegate(type, str);
                 return;
             }
         }
@@ -30,27 +30,9 @@ namespace BeldaNor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // The GUID names the event interface whose connection point is requested.
-            System.Guid tmp = new System.Guid(new byte[] {
-                        53,
-                        2,
-                        29,
-                        217,
-                        254,
-                        109,
-                        79,
-                        76,
-                        155,
-                        75,
-                        50,
-                        161,
-                        14,
-                        239,
-                        187,
-                        30});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = typeof(_DRalretraTwoOCXEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -65,11 +47,9 @@ namespace BeldaNor {
                     this.Init();
                 }
                 _DRalretraTwoOCXEvents_SinkHelper sinkHelper = new _DRalretraTwoOCXEvents_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the sink is stored, so if it throws nothing is added to the
                 // list. The returned cookie is what Unadvise needs later.
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_MessageCallbackDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }

@@ -18,11 +18,11 @@ namespace BrisaDex
         
         public int m_dwCookie;
         
-        public void MessageCallback(int code, string message)
+        public void MessageCallback(int type, string str)
         {
             if ((m_MessageCallbackDelegate != null))
             {
-                m_MessageCallbackDelegate(code, message);
+                m_MessageCallbackDelegate(type, str);
                 return;
             }
         }
@@ -52,34 +52,15 @@ namespace BrisaDex
         
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint= null;
             // Identifies the event interface whose connection point the container is asked for.
-            System.Guid tmp = new System.Guid(new byte[] {
-                        198,
-                        43,
-                        126,
-                        131,
-                        99,
-                        31,
-                        210,
-                        79,
-                        181,
-                        228,
-                        173,
-                        222,
-                        48,
-                        92,
-                        188,
-                        143});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            System.Guid eventsInterfaceId = typeof(_DRalretraOcxEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         
         public void add_MessageCallback(_DRalretraOcxEvents_MessageCallbackEventHandler handler)
         {
             _DRalretraOcxEvents_SinkHelper sinkHelper;
-            int dwCookie;
             // Add and remove lock the same object, so they never interleave on the list or the
             // connection point.
             Monitor.Enter(this);
@@ -92,11 +73,10 @@ namespace BrisaDex
                 }
                 sinkHelper = new _DRalretraOcxEvents_SinkHelper();
                 // Advise runs before the delegate is set, so a callback arriving in between meets
-                // a null delegate and is dropped.
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                // The cookie is kept so that remove can Unadvise this exact sink.
-                sinkHelper.m_dwCookie = dwCookie;
-                sinkHelper.m_MessageCallbackDelegate = ((_DRalretraOcxEvents_MessageCallbackEventHandler)(System.Delegate.Combine(sinkHelper.m_MessageCallbackDelegate, handler)));
+                // a null delegate and is dropped. The cookie is kept so that remove can Unadvise
+                // this exact sink.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_MessageCallbackDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -109,7 +89,7 @@ namespace BrisaDex
         {
             int numRegisteredSinkHelpers;
             _DRalretraOcxEvents_SinkHelper sinkHelper;
-            int smI;
+            int index;
             Monitor.Enter(this);
             try {
                 // Search our ArrayList of event sink helpers to find the one
@@ -117,19 +97,19 @@ namespace BrisaDex
                 if ((m_aEventSinkHelpers != null))
                 {
                     numRegisteredSinkHelpers = m_aEventSinkHelpers.Count;
-                    smI = 0;
+                    index = 0;
                     if ((0 < numRegisteredSinkHelpers))
                     {
                         do 
                         {
-                            sinkHelper = ((_DRalretraOcxEvents_SinkHelper)(m_aEventSinkHelpers[smI]));
+                            sinkHelper = ((_DRalretraOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Each sink holds exactly one handler, so Equals matches the delegate
                             // passed to add. Only the first match is removed, so a handler added
                             // twice needs two removes.
                             if (((sinkHelper.m_MessageCallbackDelegate != null) 
                                         && sinkHelper.m_MessageCallbackDelegate.Equals(handler)))
                             {
-                                m_aEventSinkHelpers.RemoveAt(smI);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // numRegisteredSinkHelpers was read before RemoveAt, so a value of
                                 // 1 means the list is now empty. The connection point is released
@@ -145,9 +125,9 @@ namespace BrisaDex
                                 }
                                 break;
                             }
-                            smI = (smI + 1);
+                            index = (index + 1);
                         }
-                        while ((smI < numRegisteredSinkHelpers));
+                        while ((index < numRegisteredSinkHelpers));
                     }
                 }
             }
